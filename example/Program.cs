@@ -7,6 +7,7 @@ Screen.height = args.Length > 1 ? int.Parse(args[1]) : 1080;
 dynamic script = null;
 void Frame (string line) {
 	var point = line.Split(' ');
+	Input.last = Input.held;
 	Input.held = line == "esc" ? KeyCode.Escape : KeyCode.None;
 	if (!(point.Length == 2 && float.TryParse(point[0], out Input.clickX) && float.TryParse(point[1], out Input.clickY))) Input.clickX = float.NaN;
 	script?.Update();
@@ -24,6 +25,6 @@ for (var line = ""; line != null && !Application.quit; line = Console.ReadLine()
 		};
 		Application.level = null;
 		script?.Start();
-		Frame("");
+		Frame(line == "esc" ? line : "");
 	}
 }

@@ -20,8 +20,7 @@ public class controls : MonoBehaviour
 
 	public virtual void Update ()
 	{
-		// GetKey stays true while held, so the level load can be requested on consecutive frames.
-		if (Input.GetKey(KeyCode.Escape))
+		if (Input.GetKeyDown(KeyCode.Escape))
 		{
 			Application.LoadLevel("menu");
 		}

@@ -21,7 +21,7 @@ public class menu : MonoBehaviour {
 
 	public virtual void Update () {
 		
-		if (Input.GetKey(KeyCode.Escape)) Application.Quit();
+		if (Input.GetKeyDown(KeyCode.Escape)) Application.Quit();
 	}
 	
 	public virtual void OnGUI () {

@@ -19,9 +19,9 @@ namespace UnityEngine {
 	}
 	public enum KeyCode { None, Escape }
 	public static class Input {
-		public static KeyCode held;
+		public static KeyCode held, last;
 		public static float clickX = float.NaN, clickY;
-		public static bool GetKey (KeyCode key) => key == held;
+		public static bool GetKeyDown (KeyCode key) => key == held && key != last;
 	}
 	public static class Application {
 		public static string level;

@@ -45,7 +45,8 @@ public class ScreenTests {
 
 	[Fact]
 	public void EscapeOnControlsGoesToMenu () {
-		Assert.Contains("kick.\nscene menu\n", Run("700 700\nesc\n"));
+		Assert.Contains("kick.\nscene menu\n", Run("700 700\nesc\nesc\n"));
+		Assert.False(Application.quit);
 	}
 
 	[Fact]
