@@ -7,11 +7,11 @@ public class controls : MonoBehaviour
 {
 	public GUISkin skin;
 
-	private string aw;
+	private string keyList;
 
 	public controls ()
 	{
-		aw = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("\n-Press right arrow key to move right.\n", "-Press left arrow key to move left.\n"), "-Press down arrow key to sit. \n"), "-Press up arrow key while standing to jump.\n"), "-Press the punch button to punch.\n"), "-Press the kick button to kick.");
+		keyList = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("\n-Press right arrow key to move right.\n", "-Press left arrow key to move left.\n"), "-Press down arrow key to sit. \n"), "-Press up arrow key while standing to jump.\n"), "-Press the punch button to punch.\n"), "-Press the kick button to kick.");
 	}
 
 	public virtual void Start ()
@@ -32,7 +32,7 @@ public class controls : MonoBehaviour
 		// Font size tracks screen width every frame, e.g. an 1800-pixel-wide screen gives
 		// 100-point text; integer division means widths under 18 give size 0.
 		skin.label.fontSize = Screen.width / 18;
-		GUI.Label(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), aw);
+		GUI.Label(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), keyList);
 	}
 
 	public virtual void Main ()
