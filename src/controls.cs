@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class controls : MonoBehaviour
@@ -11,7 +10,7 @@ public class controls : MonoBehaviour
 
 	public controls ()
 	{
-		keyList = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("\n-Press right arrow key to move right.\n", "-Press left arrow key to move left.\n"), "-Press down arrow key to sit. \n"), "-Press up arrow key while standing to jump.\n"), "-Press the punch button to punch.\n"), "-Press the kick button to kick.");
+		keyList = "\n-Press right arrow key to move right.\n" + "-Press left arrow key to move left.\n" + "-Press down arrow key to sit. \n" + "-Press up arrow key while standing to jump.\n" + "-Press the punch button to punch.\n" + "-Press the kick button to kick.";
 	}
 
 	public virtual void Start ()
