@@ -31,7 +31,7 @@ public class controls : MonoBehaviour
 		// Font size tracks screen width every frame, e.g. an 1800-pixel-wide screen gives
 		// 100-point text; integer division means widths under 18 give size 0.
 		skin.label.fontSize = Screen.width / 18;
-		GUI.Label(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), keyList);
+		GUI.Label(new Rect(0, 0, Screen.width, Screen.height), keyList);
 	}
 
 	public virtual void Main ()
